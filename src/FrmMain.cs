@@ -178,20 +178,20 @@ namespace CSharpDemo
             }
 
             // Callbacks are registered whatever the connect result, and again on every click. Each
-            // += adds one more handler to the same event.
-            OnSwipeCard += new SwipeCard(FrmMain_OnSwipeCard);
+            // click sets the event's one handler anew: Mono can't pass a delegate of several to the DLL.
+            OnSwipeCard = new SwipeCard(FrmMain_OnSwipeCard);
             if (qqsSetSwipeCardCallback(OnSwipeCard) != QQS_RET_CODE.QQS_SUCCESS)
             {
                 MessageBox.Show(string.Format("qqsSetSwipeCardCallback failed."));
             }
 
-            OnTicketCalling += new TicketCalling(FrmMain_OnTicketCalling);
+            OnTicketCalling = new TicketCalling(FrmMain_OnTicketCalling);
             if (qqsSetTicketCallingCallback(OnTicketCalling) != QQS_RET_CODE.QQS_SUCCESS)
             {
                 MessageBox.Show(string.Format("qqsSetTicketCallingCallback failed."));
             }
 
-            OnTicketPrint += new TicketPrint(FrmMain_OnTicketPrint);
+            OnTicketPrint = new TicketPrint(FrmMain_OnTicketPrint);
             if (qqsSetTicketPrintCallback(OnTicketPrint) != QQS_RET_CODE.QQS_SUCCESS)
             {
                 MessageBox.Show(string.Format("qqsSetTicketPrintCallback failed."));

@@ -24,6 +24,8 @@ namespace CSharpDemo.Tests
                 driver.Set("tbRemoteServer", "10.1.2.3");
                 Assert.Equal("Connect to server failed, ErrorCode: QQS_SOCKET_FAILED", driver.Message("btnReg"));
                 Assert.True(driver.Get<Button>("btnReg").Enabled);
+                driver.Set("tbRemoteServer", " localhost ");
+                driver.Connect();
             }
         }
 
