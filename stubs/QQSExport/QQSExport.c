@@ -67,7 +67,6 @@ static int ticket_count;
 static int *queue;      /* waiting tickets' indexes, in the order they joined */
 static int queue_len;
 static int issued[MAX_SERVICE + 1];
-static int last_ticket[MAX_SERVICE + 1];
 static Counter counters[MAX_COUNTER + 1];
 static Evaluation *evaluations;
 static int evaluation_count;
@@ -159,7 +158,6 @@ static int issue_ticket(int service, const char *cellphone, int paused, int prio
     snprintf(t->cellphone, sizeof t->cellphone, "%s", cellphone ? cellphone : "");
     t->paused = paused;
     t->priority = priority;
-    last_ticket[service] = ticket_count;
     queue_insert(queue_len, ticket_count);
     return ticket_count++;
 }
@@ -359,10 +357,13 @@ QQS_RET_CODE qqsGetLastTicket(int ServiceNo, char *TicketBuff, int BuffLen)
     QQS_RET_CODE ret = check_service(ServiceNo);
     if (ret != QQS_SUCCESS)
         return ret;
-    if (!issued[ServiceNo])
-        return QQS_NO_TICKET;
-    copy_out(TicketBuff, BuffLen, tickets[last_ticket[ServiceNo]].text);
-    return QQS_SUCCESS;
+    for (int i = ticket_count - 1; i >= 0; i--) {
+        if (tickets[i].service == ServiceNo) {
+            copy_out(TicketBuff, BuffLen, tickets[i].text);
+            return QQS_SUCCESS;
+        }
+    }
+    return QQS_NO_TICKET;
 }
 
 QQS_RET_CODE qqsGetWaitingNumBySvc(int ServiceNo, int *WaitingNum)
