@@ -244,6 +244,10 @@ namespace CSharpDemo
             else
             {
                 tbTicketCall.Text = String.Format("Ticket: {0}\r\nService No.:{1}\r\nCounter No.: {2}\r\nWaiting: {3}", Ticket, ServiceNo, CounterNo, WaitingNum);
+                // A call to this counter tells the service of the ticket it now holds, the only
+                // source of it for a special call.
+                if (CounterNo == (int)nudCallerCounterNo.Value)
+                    iCurServiceNo = ServiceNo;
             }
         }
 
@@ -433,20 +437,22 @@ namespace CSharpDemo
         }
 
         /// <summary>
-        /// This holds the pause state last requested, not one confirmed by the server.
+        /// This holds the pause state the server last accepted.
         /// </summary>
         bool bCounterPaused = false;
         private void btnPause_Click(object sender, EventArgs e)
         {
-            // The flag flips on every click, whatever the result, so each call asks for the
-            // opposite of the previous request.
-            bCounterPaused = !bCounterPaused;
-            QQS_RET_CODE iRet = qqsCounterSetPause((int)nudCallerCounterNo.Value, bCounterPaused);
+            // Each call asks for the opposite of the accepted state, and the flag flips only on
+            // success, so a failed request is asked again.
+            QQS_RET_CODE iRet = qqsCounterSetPause((int)nudCallerCounterNo.Value, !bCounterPaused);
             if (iRet == QQS_RET_CODE.QQS_SUCCESS)
             {
-                // On success the action buttons go back to the idle layout: Call Next and Special
-                // Call are on, and every per-ticket action is off.
-                SetBtnStyle(BtnEnabled.Finished);
+                bCounterPaused = !bCounterPaused;
+                // On success with no ticket held the action buttons go back to the idle layout:
+                // Call Next and Special Call are on, and every per-ticket action is off. A held
+                // ticket keeps its actions, so it can still be finished or transferred.
+                if (!btnFinished.Enabled)
+                    SetBtnStyle(BtnEnabled.Finished);
                 MessageBox.Show("Counter set pause successful");
             }
             else
@@ -572,8 +578,8 @@ namespace CSharpDemo
             QQS_RET_CODE iRet = qqsSpecialCall((int)nudCallerCounterNo.Value, tbTicket.Text);
             if (iRet == QQS_RET_CODE.QQS_SUCCESS)
             {
-                // Only the ticket is replaced. iCurServiceNo keeps the value from the last Call
-                // Next, and it starts at 0.
+                // Only the ticket is replaced here. iCurServiceNo comes with the TicketCalling
+                // callback that announces the call.
                 sCurTicket = tbTicket.Text;
                 SetBtnStyle(BtnEnabled.SpecialCall);
                 MessageBox.Show("Special call successful");
@@ -694,11 +700,10 @@ namespace CSharpDemo
 
         private void btnEvalGet_Click(object sender, EventArgs e)
         {
-            // iStar starts at 0, so the box shows 0 unless the DLL writes a value. The box is
-            // updated before the result code is checked.
+            // The box shows the star only on success, and is emptied on failure.
             int iStar = 0;
             QQS_RET_CODE iRet = qqsGetStaffStar(tbEvalStaffID.Text, out iStar);
-            tbEvalStar.Text = iStar.ToString();
+            tbEvalStar.Text = iRet == QQS_RET_CODE.QQS_SUCCESS ? iStar.ToString() : "";
 
             if (iRet == QQS_RET_CODE.QQS_SUCCESS)
             {

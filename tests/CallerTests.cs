@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -96,6 +97,8 @@ namespace CSharpDemo.Tests
                 Assert.Equal("", driver.Text("tbTicketCall"));
                 Assert.Equal("Special call successful", driver.Set("tbTicket", "B002").Message("btnSpecialCall"));
                 Assert.StartsWith("Ticket: B002\r\n", driver.Text("tbTicketCall"));
+                // The follow-up actions send the held ticket's service, here with no Call Next before.
+                Assert.Equal(2, typeof(FrmMain).GetField("iCurServiceNo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(driver.Form));
             }
         }
 
